@@ -2,20 +2,13 @@ using System.Text;
 using XRite.UI;
 using XRite.UI.Scalable.Form;
 using XRite.UI.Scalable.Control;
-using XRite.UI.Scalable.Graphics;
-using XRite.Fonts;
-using XRite.Color;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ProfileLibraryDALVORIX.Resources;
-using XRite.UI.Console;
-using ATSIICore.CIE; 
 using ATSIICore.Profiling;
 using System.Drawing.Drawing2D;
-using ATSIICore.CIE.Filters;
-using XRite.Utilities.Localization;
 using XRite.UI.Enums;
 
 namespace ProfileLibraryDALVORIX

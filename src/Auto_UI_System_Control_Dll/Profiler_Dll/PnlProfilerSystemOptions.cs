@@ -4,9 +4,9 @@ namespace ProfileLibraryDALVORIX
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using AlraLio;
-    using AlraLio.UI;
-    using AlraLio.UI.Scalable.Control;
+    using XRite;
+    using XRite.UI;
+    using XRite.UI.Scalable.Control;
 
     public class PnlProfilerSystemOptions : ScalablePanel
     {
@@ -84,13 +84,13 @@ namespace ProfileLibraryDALVORIX
 		/// </summary>
 		private void InitializeComponent() {
 			ResourceManager resources = new ResourceManager(typeof(ProfileLibraryDALVORIX.PnlProfilerSystemOptions));
-			this.m_lblDisableProfile = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_checkBoxDisableProfile = new AlraLio.UI.Scalable.Control.BtnCheckBox();
-			this.m_lblDensityRange = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_btnDensityRange = new AlraLio.UI.Scalable.Control.BtnNumericEditable();
-			this.m_groupBoxDensityOptions = new AlraLio.UI.Scalable.Control.ScalableGroupBox();
-			this.m_lblWarnUser = new AlraLio.UI.Scalable.Control.ScalableLabel();
-			this.m_checkBoxProfileOutOFRange = new AlraLio.UI.Scalable.Control.BtnCheckBox();
+			this.m_lblDisableProfile = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_checkBoxDisableProfile = new XRite.UI.Scalable.Control.BtnCheckBox();
+			this.m_lblDensityRange = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_btnDensityRange = new XRite.UI.Scalable.Control.BtnNumericEditable();
+			this.m_groupBoxDensityOptions = new XRite.UI.Scalable.Control.ScalableGroupBox();
+			this.m_lblWarnUser = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_checkBoxProfileOutOFRange = new XRite.UI.Scalable.Control.BtnCheckBox();
 			this.m_groupBoxDensityOptions.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -120,8 +120,8 @@ namespace ProfileLibraryDALVORIX
 			this.m_lblDisableProfile.Text = resources.GetString("m_lblDisableProfile.Text");
 			this.m_lblDisableProfile.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblDisableProfile.TextAlign")));
 			this.m_lblDisableProfile.Visible = ((bool)(resources.GetObject("m_lblDisableProfile.Visible")));
-			this.m_lblDisableProfile.AlraLioFontSize = AlraLio.UI.EFontSize.FONT_BASE10;
-			this.m_lblDisableProfile.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_lblDisableProfile.XRiteFontSize = XRite.UI.EFontSize.FONT_BASE10;
+			this.m_lblDisableProfile.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// m_checkBoxDisableProfile
 			// 
@@ -149,9 +149,9 @@ namespace ProfileLibraryDALVORIX
 			this.m_checkBoxDisableProfile.TextXOffset = ((int)(resources.GetObject("m_checkBoxDisableProfile.TextXOffset")));
 			this.m_checkBoxDisableProfile.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_checkBoxDisableProfile.Visible = ((bool)(resources.GetObject("m_checkBoxDisableProfile.Visible")));
-			this.m_checkBoxDisableProfile.AlraLioFontSize = default(AlraLio.UI.EFontSize);
-			this.m_checkBoxDisableProfile.AlraLioFontStyle = AlraLio.UI.EFontStyle.FONT_STYLE_NORMAL;
-			this.m_checkBoxDisableProfile.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_checkBoxDisableProfile.XRiteFontSize = default(XRite.UI.EFontSize);
+			this.m_checkBoxDisableProfile.XRiteFontStyle = XRite.UI.EFontStyle.FONT_STYLE_NORMAL;
+			this.m_checkBoxDisableProfile.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// m_lblDensityRange
 			// 
@@ -179,8 +179,8 @@ namespace ProfileLibraryDALVORIX
 			this.m_lblDensityRange.Text = resources.GetString("m_lblDensityRange.Text");
 			this.m_lblDensityRange.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblDensityRange.TextAlign")));
 			this.m_lblDensityRange.Visible = ((bool)(resources.GetObject("m_lblDensityRange.Visible")));
-			this.m_lblDensityRange.AlraLioFontSize = AlraLio.UI.EFontSize.FONT_BASE10;
-			this.m_lblDensityRange.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_lblDensityRange.XRiteFontSize = XRite.UI.EFontSize.FONT_BASE10;
+			this.m_lblDensityRange.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// m_btnDensityRange
 			// 
@@ -213,9 +213,9 @@ namespace ProfileLibraryDALVORIX
 			this.m_btnDensityRange.TextXOffset = ((int)(resources.GetObject("m_btnDensityRange.TextXOffset")));
 			this.m_btnDensityRange.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_btnDensityRange.Visible = ((bool)(resources.GetObject("m_btnDensityRange.Visible")));
-			this.m_btnDensityRange.AlraLioFontSize = AlraLio.UI.EFontSize.FONT_BASE10;
-			this.m_btnDensityRange.AlraLioFontStyle = AlraLio.UI.EFontStyle.FONT_STYLE_BOLD;
-			this.m_btnDensityRange.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_btnDensityRange.XRiteFontSize = XRite.UI.EFontSize.FONT_BASE10;
+			this.m_btnDensityRange.XRiteFontStyle = XRite.UI.EFontStyle.FONT_STYLE_BOLD;
+			this.m_btnDensityRange.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// m_groupBoxDensityOptions
 			// 
@@ -242,8 +242,8 @@ namespace ProfileLibraryDALVORIX
 			this.m_groupBoxDensityOptions.TabStop = false;
 			this.m_groupBoxDensityOptions.Text = resources.GetString("m_groupBoxDensityOptions.Text");
 			this.m_groupBoxDensityOptions.Visible = ((bool)(resources.GetObject("m_groupBoxDensityOptions.Visible")));
-			this.m_groupBoxDensityOptions.AlraLioFontSize = AlraLio.UI.EFontSize.FONT_BASE10;
-			this.m_groupBoxDensityOptions.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_groupBoxDensityOptions.XRiteFontSize = XRite.UI.EFontSize.FONT_BASE10;
+			this.m_groupBoxDensityOptions.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// m_lblWarnUser
 			// 
@@ -270,8 +270,8 @@ namespace ProfileLibraryDALVORIX
 			this.m_lblWarnUser.Text = resources.GetString("m_lblWarnUser.Text");
 			this.m_lblWarnUser.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblWarnUser.TextAlign")));
 			this.m_lblWarnUser.Visible = ((bool)(resources.GetObject("m_lblWarnUser.Visible")));
-			this.m_lblWarnUser.AlraLioFontSize = AlraLio.UI.EFontSize.FONT_BASE10;
-			this.m_lblWarnUser.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_lblWarnUser.XRiteFontSize = XRite.UI.EFontSize.FONT_BASE10;
+			this.m_lblWarnUser.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// m_checkBoxProfileOutOFRange
 			// 
@@ -299,9 +299,9 @@ namespace ProfileLibraryDALVORIX
 			this.m_checkBoxProfileOutOFRange.TextXOffset = ((int)(resources.GetObject("m_checkBoxProfileOutOFRange.TextXOffset")));
 			this.m_checkBoxProfileOutOFRange.TransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
 			this.m_checkBoxProfileOutOFRange.Visible = ((bool)(resources.GetObject("m_checkBoxProfileOutOFRange.Visible")));
-			this.m_checkBoxProfileOutOFRange.AlraLioFontSize = default(AlraLio.UI.EFontSize);
-			this.m_checkBoxProfileOutOFRange.AlraLioFontStyle = AlraLio.UI.EFontStyle.FONT_STYLE_NORMAL;
-			this.m_checkBoxProfileOutOFRange.AlraLioFontType = AlraLio.UI.EFontType.FONT_TYPE_ACUMEN;
+			this.m_checkBoxProfileOutOFRange.XRiteFontSize = default(XRite.UI.EFontSize);
+			this.m_checkBoxProfileOutOFRange.XRiteFontStyle = XRite.UI.EFontStyle.FONT_STYLE_NORMAL;
+			this.m_checkBoxProfileOutOFRange.XRiteFontType = XRite.UI.EFontType.FONT_TYPE_ACUMEN;
 			// 
 			// PnlProfilerSystemOptions
 			// 

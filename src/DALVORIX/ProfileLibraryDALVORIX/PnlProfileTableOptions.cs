@@ -2,7 +2,6 @@ using System;
 using GenericGUI;
 using XRite.UI;
 using XRite.UI.Scalable.Control;
-using ScalablePopUpDialog;
 
 namespace ProfileLibraryDALVORIX
 {

@@ -3,18 +3,10 @@ using ATSIICore.Profiling;
 using System.Windows.Forms;
 using System;
 
-using XRite.Abstracts;
 using XRite.Localization;
 using ATSIICore;
 using XRite.Utility.DB;
-using XRite.Foundation;
-using XRite.XMM;
-using XRite.Print.Foundation;
-using XRite.Print.Generator;
-using XRite.Color;
-using XRiteIO;
 using XRite.UI;
-using XRite.UI.Foundation;
 using XRite.UI.Scalable;
 
 namespace ProfileLibraryDALVORIX

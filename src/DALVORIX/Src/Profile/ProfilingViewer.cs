@@ -6,12 +6,6 @@ using ATSIICore.Profiling;
 using ProxyPort;
 using XRite.UI.Scalable.Control;
 
-using cmdID = enumCommandUIID;
-using mntID = enumMenuCommandUIID;
-using mgID = enumMenuGroupUIID;
-using pmntID = enumPopupMenuCommandUIID;
-using etxtID = enumEditableTextUIID;
-using lblID = enumLabelUIID;
 
 namespace ProfileLibraryDALVORIX
 {	

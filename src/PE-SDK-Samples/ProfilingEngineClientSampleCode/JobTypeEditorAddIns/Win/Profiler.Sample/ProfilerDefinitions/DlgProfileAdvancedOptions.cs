@@ -3,7 +3,6 @@ using System.Text;
 using XRite.UI.Scalable.Form;
 using System.Windows.Forms;
 using ProfileLibraryDALVORIX.Resources;
-using XRite.UI.Resources;
 using XRite.UI;
 using XRite.UI.Scalable.Control;
 using System.Drawing;
