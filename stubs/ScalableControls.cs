@@ -145,6 +145,15 @@ namespace XRite.UI.Scalable.Control
 
 		public event TextChangedEventHandler eTextChangedEvent;
 
+		/// <summary>
+		/// The field stays opaque: a transparent colour leaves it as it is.
+		/// </summary>
+		public override Color BackColor
+		{
+			get { return base.BackColor; }
+			set { if (value.A == 255) base.BackColor = value; }
+		}
+
 		public Image Icon { get; set; }
 		public Point IconLocation { get; set; }
 		public Size IconSize { get; set; }
