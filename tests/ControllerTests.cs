@@ -24,11 +24,12 @@ namespace ProfileLibraryDALVORIX.Tests
 			Environment.SetEnvironmentVariable("PROFILING_TARGETS", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestTargets.xml"));
 		}
 
-		private Project Join(int iTargetID)
+		private Project Join(int iTargetID, ProfilingEnvironmentItem environment = null)
 		{
 			Project job = new Project();
 			job.iProjectID = 700 + iTargetID;
 			job.iProfilingTargetID = iTargetID;
+			job.rProfilingEnvironment = environment;
 			m_viewer = new ProfilingViewer();
 			m_viewer.SetShower(new Shower(null));
 			m_model = new ProfilingModelFactory().CreateProfilingModel(job);
@@ -88,15 +89,10 @@ namespace ProfileLibraryDALVORIX.Tests
 		[Fact]
 		public void SaveHandsTheEditedSettingsToTheModelAndTheJob()
 		{
-			Project job = new Project();
-			job.rProfilingEnvironment = new ProfilingEnvironmentItem { ProfileFileName = "press", MeasuredDataFolderName = "/data", DensityRangeTolerance = 2 };
-			m_viewer = new ProfilingViewer();
-			m_viewer.SetShower(new Shower(null));
-			m_model = new ProfilingModelFactory().CreateProfilingModel(job);
-			m_controller = new ProfilerDALVORIXController(m_model, m_viewer, new Shower(null));
+			Project job = Join(-1, new ProfilingEnvironmentItem { ProfileFileName = "press", MeasuredDataFolderName = "/data", DensityRangeTolerance = 2 });
 			List<object> shown = new List<object>();
 
-			UiDriver.Run(() => m_controller.InitProfileWindow(0), Next(1),
+			UiDriver.Run(() => m_controller.InitProfileWindow(job.iProjectID), Next(1),
 				UiDriver.Do<DlgProfileSettings2>(dlg =>
 				{
 					Control.ControlCollection tabs = dlg.GetProfileSettingsTab();
