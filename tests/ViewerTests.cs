@@ -15,10 +15,10 @@ namespace ProfileLibraryDALVORIX.Tests
 			viewer.SetShower(new Shower(null));
 			object[][] cases =
 			{
+				new object[] { mgRenderingIntent.mgAbsoluteColorimetric, 17, eBlackGenerationType.UCR, mgBlackGeneration.mgBlackGenerationUCR },
 				new object[] { mgRenderingIntent.mgPerceptual, 17, eBlackGenerationType.GCR, mgBlackGeneration.mgBlackGenerationNone },
 				new object[] { mgRenderingIntent.mgSaturation, 21, eBlackGenerationType.GCR, mgBlackGeneration.mgBlackGenerationLight },
 				new object[] { mgRenderingIntent.mgColorimetric, 33, eBlackGenerationType.GCR, mgBlackGeneration.mgBlackGenerationHeavy },
-				new object[] { mgRenderingIntent.mgAbsoluteColorimetric, 17, eBlackGenerationType.UCR, mgBlackGeneration.mgBlackGenerationUCR },
 			};
 			foreach (object[] c in cases)
 			{

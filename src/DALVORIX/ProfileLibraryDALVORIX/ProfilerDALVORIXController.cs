@@ -75,7 +75,7 @@ namespace ProfileLibraryDALVORIX
 			double dBlackAmount = 100;
 			if (blackType == eBlackGenerationType.None)
 			{
-				dBlackAmount = ((iBlackGenAmount * 100) / 99);
+				dBlackAmount = ((iBlackGenAmount * 100.0) / 99);
 			}
 			else
 			{

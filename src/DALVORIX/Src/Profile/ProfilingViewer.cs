@@ -224,8 +224,8 @@ namespace ProfileLibraryDALVORIX
 			PnlProfileOptions page2						= m_dlgAdvancedOptions.GetProfileOptionsTab();
 
 			page2.BlackGenerationAmount					= m_profilingOptions.BlackGenAmount;
-			page2.BlackGenerationCurve					= GetBlackGenerationItem(m_profilingOptions.BlackCurveType);
 			page2.BlackGenerationType					= GetBlackGenerationType(m_profilingOptions.BlackGenType);
+			page2.BlackGenerationCurve					= GetBlackGenerationItem(m_profilingOptions.BlackCurveType);
 			page2.TotalBlackInk							= m_profilingOptions.BlackInkMax;
 			page2.TotalInk								= m_profilingOptions.TotalInkMax;
 			page2.SetMaxMinTotalInk(GetMaxtotalInkFromProfilingTargetSelected(m_profilingTargetSelected.TargetColorSpace),MIN_TOTAL_INK);
