@@ -137,10 +137,18 @@ namespace ProfileLibraryDALVORIX.Tests
 					dlg.GetProfileOptionsTab().TotalInk = 380;
 					((Button)UiDriver.Field(dlg, "m_btnAdvancedOptionsOK")).PerformClick();
 				}),
+				UiDriver.Click<DlgProfileSettings2>("m_btnAdvancedOptions"),
+				UiDriver.Do<DlgProfileAdvancedOptions>(dlg =>
+				{
+					dlg.GetProfileOptionsTab().TotalInk = 150;
+					((Button)UiDriver.Field(dlg, "m_btnAdvancedOptionsOK")).PerformClick();
+				}),
+				UiDriver.CloseMessage(messages),
+				Cancel<DlgProfileAdvancedOptions>(),
 				UiDriver.Click<DlgProfileSettings2>("m_btnSaveProfileSetttings"));
 
 			Assert.Equal(new float[] { 800 }, totals);
-			Assert.Equal(new[] { "Advanced Options Error: The Minumum Total ink allow is 200" }, messages);
+			Assert.Equal(new[] { "Advanced Options Error: The Minumum Total ink allow is 200", "Advanced Options Error: The Minumum Total ink allow is 200" }, messages);
 			Assert.True(bStillOpen);
 			Assert.Equal(380, m_model.ProfilingOptions.TotalInkMax);
 		}

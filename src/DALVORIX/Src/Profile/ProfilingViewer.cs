@@ -357,11 +357,18 @@ namespace ProfileLibraryDALVORIX
 
 		private void m_dlgAdvancedOptions_eAcceptValuesAdvancedOptions()
 		{
+			ProfilingOptionsItem acceptedOptions = m_profilingOptions.Clone() as ProfilingOptionsItem;
+			m_dlgAdvancedOptions.DialogResult = DialogResult.None;
 			FillProfilingOptionsItem();
 
 			if(eProfileTarget != null)
 			{
 				eProfileTarget();
+			}
+
+			if(m_dlgAdvancedOptions.DialogResult != DialogResult.OK)
+			{
+				m_profilingOptions = acceptedOptions;
 			}
 		}
 

@@ -164,6 +164,7 @@ namespace ProfileLibraryDALVORIX
 
         public void CloseDialog()
         {
+            this.DialogResult = DialogResult.OK;
             this.Close();
         }
 
