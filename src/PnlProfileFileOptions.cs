@@ -488,7 +488,7 @@ namespace ProfileLibraryDALVORIX
 			this.m_btnOpenFileDlg.XRiteFontSize = XRite.UI.EFontSize.Small;
 			this.m_btnOpenFileDlg.XRiteFontStyle = XRite.UI.EFontStyle.Regular;
 			this.m_btnOpenFileDlg.XRiteFontType = XRite.UI.EFontType.Normal;
-			this.m_btnOpenFileDlg.Click += new System.EventHandler(this.btnSmallWidth1_Click);
+			this.m_btnOpenFileDlg.Click += new System.EventHandler(this.OnOpenFileDialogClick);
 			// 
 			// m_lblMeasuredFolderName
 			// 
@@ -753,7 +753,7 @@ namespace ProfileLibraryDALVORIX
 		}
 		#endregion
 
-		private void btnSmallWidth1_Click(object sender, System.EventArgs e)
+		private void OnOpenFileDialogClick(object sender, System.EventArgs e)
 		{
 			folderBrowserDialog1 = new FolderBrowserDialog();
 			folderBrowserDialog1.Description = ResourceBundleProfilerDALVORIX.GetResourceBundleProfilerDALVORIX().GetString("Please indicate where you want to save all created files.");

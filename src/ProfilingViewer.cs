@@ -31,7 +31,7 @@ namespace ProfileLibraryDALVORIX
 		public event SaveProfileEnvironmentDelegate eOnSaveProfileEnvironmentEvent;
 		public event DisableProfilingDelegate eOnDisableProfilingEvent;
 		public event CreateProfileTargetPatchesDelegate eCreateProfileTargetPatchesEvent;
-		public event AcceptValuesForAdvancedOptionsDelegate eProfileTarget;
+		public event AcceptValuesForAdvancedOptionsDelegate eAcceptAdvancedOptionsEvent;
 
 		#endregion
 		#region Attributes
@@ -103,7 +103,7 @@ namespace ProfileLibraryDALVORIX
 
 		public void AddAceptProfileOptions(AcceptValuesForAdvancedOptionsDelegate del)
 		{
-			this.eProfileTarget += del;
+			this.eAcceptAdvancedOptionsEvent += del;
 		}		
 
 		public ProfilingOptionsItem GetProfilingOptionsItem()
@@ -221,19 +221,19 @@ namespace ProfileLibraryDALVORIX
 		/// </summary>
 		public void InitDlgAdvancedOptions()
 		{
-			PnlProfileOptions page2						= m_dlgAdvancedOptions.GetProfileOptionsTab();
+			PnlProfileOptions optionsTab				= m_dlgAdvancedOptions.GetProfileOptionsTab();
 
-			page2.BlackGenerationAmount					= m_profilingOptions.BlackGenAmount;
-			page2.BlackGenerationType					= GetBlackGenerationType(m_profilingOptions.BlackGenType);
-			page2.BlackGenerationCurve					= GetBlackGenerationItem(m_profilingOptions.BlackCurveType);
-			page2.TotalBlackInk							= m_profilingOptions.BlackInkMax;
-			page2.TotalInk								= m_profilingOptions.TotalInkMax;
-			page2.SetMaxMinTotalInk(GetMaxtotalInkFromProfilingTargetSelected(m_profilingTargetSelected.TargetColorSpace),MIN_TOTAL_INK);
-			page2.SetMaxMinBlackInk(MAX_BLACK_INK,MIN_BLACK_INK);
-			page2.SetMaxMinAmountOfGCR(MAX_AMOUNT_GCR,MIN_AMOUNT_GCR);
-			PnlProfileTableOptions page3				= m_dlgAdvancedOptions.GetProfileTableOptions();
-			page3.RenderingIntent						= GetRenderingIntentItem(m_profilingOptions.RenderingIntent);
-			page3.TableResolution						= GetTableResolutionItem(m_profilingOptions.TableResolution);
+			optionsTab.BlackGenerationAmount			= m_profilingOptions.BlackGenAmount;
+			optionsTab.BlackGenerationType				= GetBlackGenerationType(m_profilingOptions.BlackGenType);
+			optionsTab.BlackGenerationCurve				= GetBlackGenerationItem(m_profilingOptions.BlackCurveType);
+			optionsTab.TotalBlackInk					= m_profilingOptions.BlackInkMax;
+			optionsTab.TotalInk							= m_profilingOptions.TotalInkMax;
+			optionsTab.SetMaxMinTotalInk(GetMaxtotalInkFromProfilingTargetSelected(m_profilingTargetSelected.TargetColorSpace),MIN_TOTAL_INK);
+			optionsTab.SetMaxMinBlackInk(MAX_BLACK_INK,MIN_BLACK_INK);
+			optionsTab.SetMaxMinAmountOfGCR(MAX_AMOUNT_GCR,MIN_AMOUNT_GCR);
+			PnlProfileTableOptions tableOptionsTab		= m_dlgAdvancedOptions.GetProfileTableOptions();
+			tableOptionsTab.RenderingIntent				= GetRenderingIntentItem(m_profilingOptions.RenderingIntent);
+			tableOptionsTab.TableResolution				= GetTableResolutionItem(m_profilingOptions.TableResolution);
 		}
 
 #endregion
@@ -361,9 +361,9 @@ namespace ProfileLibraryDALVORIX
 			m_dlgAdvancedOptions.DialogResult = DialogResult.None;
 			FillProfilingOptionsItem();
 
-			if(eProfileTarget != null)
+			if(eAcceptAdvancedOptionsEvent != null)
 			{
-				eProfileTarget();
+				eAcceptAdvancedOptionsEvent();
 			}
 
 			if(m_dlgAdvancedOptions.DialogResult != DialogResult.OK)
@@ -374,16 +374,16 @@ namespace ProfileLibraryDALVORIX
 
 		public void FillProfilingOptionsItem()
 		{
-			PnlProfileOptions optionsTab1	= m_dlgAdvancedOptions.GetProfileOptionsTab();
-			PnlProfileTableOptions optionsTab2	= m_dlgAdvancedOptions.GetProfileTableOptions();
+			PnlProfileOptions optionsTab	= m_dlgAdvancedOptions.GetProfileOptionsTab();
+			PnlProfileTableOptions tableOptionsTab	= m_dlgAdvancedOptions.GetProfileTableOptions();
 
-			m_profilingOptions.BlackCurveType	= optionsTab1.BlackGenerationCurve.GetBlackGenerationCurve();
-			m_profilingOptions.BlackGenAmount	= (int)optionsTab1.BlackGenerationAmount;
-			m_profilingOptions.BlackGenType		= optionsTab1.BlackGenerationType.GetBlackGenerationType();
-			m_profilingOptions.BlackInkMax		= (int)optionsTab1.TotalBlackInk;
-			m_profilingOptions.RenderingIntent	= optionsTab2.RenderingIntent.GetRenderingIntent();
-			m_profilingOptions.TableResolution	= (int)optionsTab2.TableResolution.GetTableResolution();
-			m_profilingOptions.TotalInkMax		= (int)optionsTab1.TotalInk;
+			m_profilingOptions.BlackCurveType	= optionsTab.BlackGenerationCurve.GetBlackGenerationCurve();
+			m_profilingOptions.BlackGenAmount	= (int)optionsTab.BlackGenerationAmount;
+			m_profilingOptions.BlackGenType		= optionsTab.BlackGenerationType.GetBlackGenerationType();
+			m_profilingOptions.BlackInkMax		= (int)optionsTab.TotalBlackInk;
+			m_profilingOptions.RenderingIntent	= tableOptionsTab.RenderingIntent.GetRenderingIntent();
+			m_profilingOptions.TableResolution	= (int)tableOptionsTab.TableResolution.GetTableResolution();
+			m_profilingOptions.TotalInkMax		= (int)optionsTab.TotalInk;
 		}
 
 		/// <summary>
