@@ -50,8 +50,7 @@ namespace ProfileLibraryDALVORIX
             
             
             scalableTabbedPanel1.SelectTabPage(0);
-            IButtonControl buttonControl = m_btnAdvancedOptionsOK as IButtonControl;
-            this.AcceptButton = buttonControl;
+            this.AcceptButton = m_btnAdvancedOptionsOK;
         }
 
         protected override void Dispose(bool disposing)

@@ -202,7 +202,7 @@ namespace ProfileLibraryDALVORIX
 
 		private void ValidateAdvancedOptions()
 		{
-			if(((ProfilingOptionsItem)m_view.GetProfilingOptionsItem()).TotalInkMax < 200)
+			if(m_view.GetProfilingOptionsItem().TotalInkMax < ProfilingViewer.MIN_TOTAL_INK)
 			{
 				throw new Exception(ResourceBundleProfilerDALVORIX.GetResourceBundleProfilerDALVORIX().GetString("The Minumum Total ink allow is 200"));
 			}

@@ -511,17 +511,17 @@ namespace ProfileLibraryDALVORIX
             AItemTableResolution tableResolution = new ItemTableResolution17x17x17();
             switch (iTableResolution)
             {
-                case 17:
+                case (int)ETableResolution.e17x17x17:
                     {
                         tableResolution = new ItemTableResolution17x17x17();
                         break;
                     }
-                case 21:
+                case (int)ETableResolution.e21x21x21:
                     {
                         tableResolution = new ItemTableResolution21x21x21();
                         break;
                     }
-                case 33:
+                case (int)ETableResolution.e33x33x33:
                     {
                         tableResolution = new ItemTableResolution33x33x33();
                         break;

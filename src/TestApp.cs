@@ -20,7 +20,6 @@ namespace ProfileLibraryDALVORIX
 		{
 			DlgProfileTargetSelection		testWin		= new DlgProfileTargetSelection();
 			Shower							shower		= new Shower(testWin);
-			Shower							showerTarget = new Shower(testWin);
 			ProfilingViewer					profiler	= new ProfilingViewer();
 
 			profiler.SetShower(shower);
