@@ -12,11 +12,11 @@ namespace ProfileLibraryDALVORIX
 		private int m_iNumberPatches;
 		private bool m_bIsXritePatchSet;
 
-		protected AItemNumberOfPatch(mgOutputTargetType eMgOutputTargetType, string strDescription, bool bXritePactch)
+		protected AItemNumberOfPatch(mgOutputTargetType eMgOutputTargetType, string strDescription, bool bXritePatch)
 		{
 			m_mgOutputTargetType = eMgOutputTargetType;
 			m_strDescription = strDescription;
-			XritePatchSet = bXritePactch;
+			XritePatchSet = bXritePatch;
 			m_mgOutputTargetSubType = mgOutputTargetSubtype.mgOutputTargetSubtypeNone;
 		}
 

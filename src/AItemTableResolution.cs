@@ -3,12 +3,12 @@ namespace ProfileLibraryDALVORIX
 	public class AItemTableResolution
 	{
 		private string m_strDescription;
-		private ETableResolution m_tableResoltion;
+		private ETableResolution m_tableResolution;
 
 		public AItemTableResolution(ETableResolution resolution,
 			string description)
 		{
-			m_tableResoltion = resolution;
+			m_tableResolution = resolution;
 			m_strDescription = description;
 		}
 		
@@ -19,7 +19,7 @@ namespace ProfileLibraryDALVORIX
 
 		public ETableResolution GetTableResolution()
 		{
-			return m_tableResoltion;
+			return m_tableResolution;
 		}
 	}
 

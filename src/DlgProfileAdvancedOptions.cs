@@ -135,10 +135,10 @@ namespace ProfileLibraryDALVORIX
 
         private void m_btnAdvancedOptionsOK_Click(object sender, EventArgs e)
         {
-            this.OnClickOKAdcancedOptions();
+            this.OnClickOKAdvancedOptions();
         }
 
-        protected virtual void OnClickOKAdcancedOptions()
+        protected virtual void OnClickOKAdvancedOptions()
         {
             this.m_btnAdvancedOptionsOK.Selected = false;
             if (eAcceptValuesAdvancedOptions != null)

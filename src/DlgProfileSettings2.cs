@@ -15,7 +15,7 @@ namespace ProfileLibraryDALVORIX
 
         private BtnLargeWidth m_btnAdvancedOptions;
 
-        private BtnMediumWidth m_btnSaveProfileSetttings;
+        private BtnMediumWidth m_btnSaveProfileSettings;
 
         private XRite.UI.Scalable.Control.ScalableTabbedPanel scalableTabbedPanel1;
 
@@ -77,7 +77,7 @@ namespace ProfileLibraryDALVORIX
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DlgProfileSettings2));
-            this.m_btnSaveProfileSetttings = new XRite.UI.Scalable.Control.BtnMediumWidth();
+            this.m_btnSaveProfileSettings = new XRite.UI.Scalable.Control.BtnMediumWidth();
             this.btnMediumWidth2 = new XRite.UI.Scalable.Control.BtnMediumWidth();
             this.m_btnAdvancedOptions = new XRite.UI.BtnLargeWidth();
             this.scalableTabbedPanel1 = new ScalableTabbedPanel();
@@ -96,22 +96,22 @@ namespace ProfileLibraryDALVORIX
 //            
             resources.ApplyResources(this.m_lblInfo, "m_lblInfo");
 //            
-//            m_btnSaveProfileSetttings
+//            m_btnSaveProfileSettings
 //            
-            resources.ApplyResources(this.m_btnSaveProfileSetttings, "m_btnSaveProfileSetttings");
-            this.m_btnSaveProfileSetttings.BackColor = System.Drawing.Color.Transparent;
-            this.m_btnSaveProfileSetttings.Icon = null;
-            this.m_btnSaveProfileSetttings.IconLocation = new System.Drawing.Point(0, 0);
-            this.m_btnSaveProfileSetttings.IconSize = new System.Drawing.Size(0, 0);
-            this.m_btnSaveProfileSetttings.InActive = false;
-            this.m_btnSaveProfileSetttings.Name = "m_btnSaveProfileSetttings";
-            this.m_btnSaveProfileSetttings.Selected = false;
-            this.m_btnSaveProfileSetttings.TextVerticalCentered = true;
-            this.m_btnSaveProfileSetttings.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this.m_btnSaveProfileSetttings.XRiteFontSize = XRite.UI.EFontSize.eSizeOne;
-            this.m_btnSaveProfileSetttings.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
-            this.m_btnSaveProfileSetttings.XRiteFontType = XRite.UI.EFontType.Helvetica;
-            this.m_btnSaveProfileSetttings.Click += new System.EventHandler(this.m_btnSaveProfileSetttings_Click);
+            resources.ApplyResources(this.m_btnSaveProfileSettings, "m_btnSaveProfileSettings");
+            this.m_btnSaveProfileSettings.BackColor = System.Drawing.Color.Transparent;
+            this.m_btnSaveProfileSettings.Icon = null;
+            this.m_btnSaveProfileSettings.IconLocation = new System.Drawing.Point(0, 0);
+            this.m_btnSaveProfileSettings.IconSize = new System.Drawing.Size(0, 0);
+            this.m_btnSaveProfileSettings.InActive = false;
+            this.m_btnSaveProfileSettings.Name = "m_btnSaveProfileSettings";
+            this.m_btnSaveProfileSettings.Selected = false;
+            this.m_btnSaveProfileSettings.TextVerticalCentered = true;
+            this.m_btnSaveProfileSettings.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
+            this.m_btnSaveProfileSettings.XRiteFontSize = XRite.UI.EFontSize.eSizeOne;
+            this.m_btnSaveProfileSettings.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
+            this.m_btnSaveProfileSettings.XRiteFontType = XRite.UI.EFontType.Helvetica;
+            this.m_btnSaveProfileSettings.Click += new System.EventHandler(this.m_btnSaveProfileSettings_Click);
 //            
 //            btnMediumWidth2
 //            
@@ -164,7 +164,7 @@ namespace ProfileLibraryDALVORIX
             this.Controls.Add(this.scalableTabbedPanel1);
             this.Controls.Add(this.m_btnAdvancedOptions);
             this.Controls.Add(this.btnMediumWidth2);
-            this.Controls.Add(this.m_btnSaveProfileSetttings);
+            this.Controls.Add(this.m_btnSaveProfileSettings);
             this.HelpButton = true;
             this.Name = "DlgProfileSettings2";
             this.ShowHelpButton = true;
@@ -174,7 +174,7 @@ namespace ProfileLibraryDALVORIX
             this.Controls.SetChildIndex(this.m_lblCancel, 0);
             this.Controls.SetChildIndex(this.m_lblHelp, 0);
             this.Controls.SetChildIndex(this.m_lblInfo, 0);
-            this.Controls.SetChildIndex(this.m_btnSaveProfileSetttings, 0);
+            this.Controls.SetChildIndex(this.m_btnSaveProfileSettings, 0);
             this.Controls.SetChildIndex(this.btnMediumWidth2, 0);
             this.Controls.SetChildIndex(this.m_btnAdvancedOptions, 0);
             this.Controls.SetChildIndex(this.scalableTabbedPanel1, 0);
@@ -192,7 +192,7 @@ namespace ProfileLibraryDALVORIX
             }
         }
 
-        private void m_btnSaveProfileSetttings_Click(object sender, EventArgs e)
+        private void m_btnSaveProfileSettings_Click(object sender, EventArgs e)
         {
             this.Close();
 
@@ -207,7 +207,7 @@ namespace ProfileLibraryDALVORIX
             return this.scalableTabbedPanel1.GetTabs();
         }
 
-        public event ProflingSettingDelegate eProfilingSettingEvent;
+        public event ProfilingSettingDelegate eProfilingSettingEvent;
 
         public event AdvancedOptionsDelegate eAdvancedOptionsDelegate;
 

@@ -4,7 +4,7 @@ namespace ProfileLibraryDALVORIX
 
 	public delegate void SetProfileParamsDelegate();
 
-	public delegate void ProflingSettingDelegate();
+	public delegate void ProfilingSettingDelegate();
 
 	public delegate void AcceptValuesForAdvancedOptionsDelegate();
 
@@ -40,7 +40,7 @@ namespace ProfileLibraryDALVORIX
 
 		void AddCreateProfileTargetPatches(CreateProfileTargetPatchesDelegate del);
 
-		void AddAceptProfileOptions(AcceptValuesForAdvancedOptionsDelegate del);
+		void AddAcceptProfileOptions(AcceptValuesForAdvancedOptionsDelegate del);
 
 		ATSIICore.Profiling.ProfilingOptionsItem		GetProfilingOptionsItem();
 
@@ -50,7 +50,7 @@ namespace ProfileLibraryDALVORIX
 
 		void SetProfilingOptionsItem			(ATSIICore.Profiling.ProfilingOptionsItem item		);
 
-		void SetProfilingEnvironmnetItem		(ATSIICore.Profiling.ProfilingEnvironmentItem item	);
+		void SetProfilingEnvironmentItem		(ATSIICore.Profiling.ProfilingEnvironmentItem item	);
 
 		void SetProfilingTargetsItem			(ATSIICore.Profiling.ProfilingTargetItem item		);
 

@@ -36,11 +36,11 @@ namespace ProfileLibraryDALVORIX
 		private ScalableGroupBox m_groupBoxBlackGenType;
 		private ScalableGroupBox m_groupBoxMaxink;
 		private ScalableLabel m_lblMaxTotalPercentage;
-		private ScalableLabel m_lblMaxTotallnk;
+		private ScalableLabel m_lblMaxTotalInk;
 		private ScalableLabel m_lblMaxBlackInk;
 		private BtnNumericEditable m_btnMaximumTotalInk;
 		private BtnNumericEditable m_btnMaximumBlackInk;
-		private ScalableLabel m_lblMaxBlackPercetange;
+		private ScalableLabel m_lblMaxBlackPercentage;
 
 
 
@@ -249,11 +249,11 @@ namespace ProfileLibraryDALVORIX
 			this.m_lblGCRpercentage = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.m_groupBoxMaxink = new XRite.UI.Scalable.Control.ScalableGroupBox();
 			this.m_lblMaxTotalPercentage = new XRite.UI.Scalable.Control.ScalableLabel();
-			this.m_lblMaxTotallnk = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblMaxTotalInk = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.m_lblMaxBlackInk = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.m_btnMaximumTotalInk = new XRite.UI.Scalable.Control.BtnNumericEditable();
 			this.m_btnMaximumBlackInk = new XRite.UI.Scalable.Control.BtnNumericEditable();
-			this.m_lblMaxBlackPercetange = new XRite.UI.Scalable.Control.ScalableLabel();
+			this.m_lblMaxBlackPercentage = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.scalableLabel5 = new XRite.UI.Scalable.Control.ScalableLabel();
 			this.m_btnRadioGCR = new XRite.UI.Scalable.Control.BtnRadio();
 			this.m_btnRadioUCR = new XRite.UI.Scalable.Control.BtnRadio();
@@ -466,11 +466,11 @@ namespace ProfileLibraryDALVORIX
 			this.m_groupBoxMaxink.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_groupBoxMaxink.Anchor")));
 			this.m_groupBoxMaxink.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_groupBoxMaxink.BackgroundImage")));
 			this.m_groupBoxMaxink.Controls.Add(this.m_lblMaxTotalPercentage);
-			this.m_groupBoxMaxink.Controls.Add(this.m_lblMaxTotallnk);
+			this.m_groupBoxMaxink.Controls.Add(this.m_lblMaxTotalInk);
 			this.m_groupBoxMaxink.Controls.Add(this.m_lblMaxBlackInk);
 			this.m_groupBoxMaxink.Controls.Add(this.m_btnMaximumTotalInk);
 			this.m_groupBoxMaxink.Controls.Add(this.m_btnMaximumBlackInk);
-			this.m_groupBoxMaxink.Controls.Add(this.m_lblMaxBlackPercetange);
+			this.m_groupBoxMaxink.Controls.Add(this.m_lblMaxBlackPercentage);
 			this.m_groupBoxMaxink.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_groupBoxMaxink.Dock")));
 			this.m_groupBoxMaxink.Enabled = ((bool)(resources.GetObject("m_groupBoxMaxink.Enabled")));
 			this.m_groupBoxMaxink.Font = ((System.Drawing.Font)(resources.GetObject("m_groupBoxMaxink.Font")));
@@ -515,33 +515,33 @@ namespace ProfileLibraryDALVORIX
 			this.m_lblMaxTotalPercentage.XRiteFontSize = XRite.UI.EFontSize.Small;
 			this.m_lblMaxTotalPercentage.XRiteFontType = XRite.UI.EFontType.WTRegular;
 			// 
-			// m_lblMaxTotallnk
+			// m_lblMaxTotalInk
 			// 
-			this.m_lblMaxTotallnk.AccessibleDescription = resources.GetString("m_lblMaxTotallnk.AccessibleDescription");
-			this.m_lblMaxTotallnk.AccessibleName = resources.GetString("m_lblMaxTotallnk.AccessibleName");
-			this.m_lblMaxTotallnk.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_lblMaxTotallnk.Anchor")));
-			this.m_lblMaxTotallnk.AutoSize = ((bool)(resources.GetObject("m_lblMaxTotallnk.AutoSize")));
-			this.m_lblMaxTotallnk.BackColor = System.Drawing.Color.Transparent;
-			this.m_lblMaxTotallnk.BorderColor = System.Drawing.Color.Red;
-			this.m_lblMaxTotallnk.CausesValidation = false;
-			this.m_lblMaxTotallnk.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_lblMaxTotallnk.Dock")));
-			this.m_lblMaxTotallnk.Enabled = ((bool)(resources.GetObject("m_lblMaxTotallnk.Enabled")));
-			this.m_lblMaxTotallnk.Font = ((System.Drawing.Font)(resources.GetObject("m_lblMaxTotallnk.Font")));
-			this.m_lblMaxTotallnk.Image = ((System.Drawing.Image)(resources.GetObject("m_lblMaxTotallnk.Image")));
-			this.m_lblMaxTotallnk.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxTotallnk.ImageAlign")));
-			this.m_lblMaxTotallnk.ImageIndex = ((int)(resources.GetObject("m_lblMaxTotallnk.ImageIndex")));
-			this.m_lblMaxTotallnk.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_lblMaxTotallnk.ImeMode")));
-			this.m_lblMaxTotallnk.Location = ((System.Drawing.Point)(resources.GetObject("m_lblMaxTotallnk.Location")));
-			this.m_lblMaxTotallnk.Name = "m_lblMaxTotallnk";
-			this.m_lblMaxTotallnk.PaintBorder = false;
-			this.m_lblMaxTotallnk.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_lblMaxTotallnk.RightToLeft")));
-			this.m_lblMaxTotallnk.Size = ((System.Drawing.Size)(resources.GetObject("m_lblMaxTotallnk.Size")));
-			this.m_lblMaxTotallnk.TabIndex = ((int)(resources.GetObject("m_lblMaxTotallnk.TabIndex")));
-			this.m_lblMaxTotallnk.Text = resources.GetString("m_lblMaxTotallnk.Text");
-			this.m_lblMaxTotallnk.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxTotallnk.TextAlign")));
-			this.m_lblMaxTotallnk.Visible = ((bool)(resources.GetObject("m_lblMaxTotallnk.Visible")));
-			this.m_lblMaxTotallnk.XRiteFontSize = XRite.UI.EFontSize.MiniBig;
-			this.m_lblMaxTotallnk.XRiteFontType = XRite.UI.EFontType.WTRegular;
+			this.m_lblMaxTotalInk.AccessibleDescription = resources.GetString("m_lblMaxTotalInk.AccessibleDescription");
+			this.m_lblMaxTotalInk.AccessibleName = resources.GetString("m_lblMaxTotalInk.AccessibleName");
+			this.m_lblMaxTotalInk.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_lblMaxTotalInk.Anchor")));
+			this.m_lblMaxTotalInk.AutoSize = ((bool)(resources.GetObject("m_lblMaxTotalInk.AutoSize")));
+			this.m_lblMaxTotalInk.BackColor = System.Drawing.Color.Transparent;
+			this.m_lblMaxTotalInk.BorderColor = System.Drawing.Color.Red;
+			this.m_lblMaxTotalInk.CausesValidation = false;
+			this.m_lblMaxTotalInk.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_lblMaxTotalInk.Dock")));
+			this.m_lblMaxTotalInk.Enabled = ((bool)(resources.GetObject("m_lblMaxTotalInk.Enabled")));
+			this.m_lblMaxTotalInk.Font = ((System.Drawing.Font)(resources.GetObject("m_lblMaxTotalInk.Font")));
+			this.m_lblMaxTotalInk.Image = ((System.Drawing.Image)(resources.GetObject("m_lblMaxTotalInk.Image")));
+			this.m_lblMaxTotalInk.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxTotalInk.ImageAlign")));
+			this.m_lblMaxTotalInk.ImageIndex = ((int)(resources.GetObject("m_lblMaxTotalInk.ImageIndex")));
+			this.m_lblMaxTotalInk.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_lblMaxTotalInk.ImeMode")));
+			this.m_lblMaxTotalInk.Location = ((System.Drawing.Point)(resources.GetObject("m_lblMaxTotalInk.Location")));
+			this.m_lblMaxTotalInk.Name = "m_lblMaxTotalInk";
+			this.m_lblMaxTotalInk.PaintBorder = false;
+			this.m_lblMaxTotalInk.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_lblMaxTotalInk.RightToLeft")));
+			this.m_lblMaxTotalInk.Size = ((System.Drawing.Size)(resources.GetObject("m_lblMaxTotalInk.Size")));
+			this.m_lblMaxTotalInk.TabIndex = ((int)(resources.GetObject("m_lblMaxTotalInk.TabIndex")));
+			this.m_lblMaxTotalInk.Text = resources.GetString("m_lblMaxTotalInk.Text");
+			this.m_lblMaxTotalInk.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxTotalInk.TextAlign")));
+			this.m_lblMaxTotalInk.Visible = ((bool)(resources.GetObject("m_lblMaxTotalInk.Visible")));
+			this.m_lblMaxTotalInk.XRiteFontSize = XRite.UI.EFontSize.MiniBig;
+			this.m_lblMaxTotalInk.XRiteFontType = XRite.UI.EFontType.WTRegular;
 			// 
 			// m_lblMaxBlackInk
 			// 
@@ -639,33 +639,33 @@ namespace ProfileLibraryDALVORIX
 			this.m_btnMaximumBlackInk.XRiteFontStyle = XRite.UI.EFontStyle.Bold;
 			this.m_btnMaximumBlackInk.XRiteFontType = XRite.UI.EFontType.WTRegular;
 			// 
-			// m_lblMaxBlackPercetange
+			// m_lblMaxBlackPercentage
 			// 
-			this.m_lblMaxBlackPercetange.AccessibleDescription = resources.GetString("m_lblMaxBlackPercetange.AccessibleDescription");
-			this.m_lblMaxBlackPercetange.AccessibleName = resources.GetString("m_lblMaxBlackPercetange.AccessibleName");
-			this.m_lblMaxBlackPercetange.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_lblMaxBlackPercetange.Anchor")));
-			this.m_lblMaxBlackPercetange.AutoSize = ((bool)(resources.GetObject("m_lblMaxBlackPercetange.AutoSize")));
-			this.m_lblMaxBlackPercetange.BackColor = System.Drawing.Color.Transparent;
-			this.m_lblMaxBlackPercetange.BorderColor = System.Drawing.Color.Red;
-			this.m_lblMaxBlackPercetange.CausesValidation = false;
-			this.m_lblMaxBlackPercetange.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_lblMaxBlackPercetange.Dock")));
-			this.m_lblMaxBlackPercetange.Enabled = ((bool)(resources.GetObject("m_lblMaxBlackPercetange.Enabled")));
-			this.m_lblMaxBlackPercetange.Font = ((System.Drawing.Font)(resources.GetObject("m_lblMaxBlackPercetange.Font")));
-			this.m_lblMaxBlackPercetange.Image = ((System.Drawing.Image)(resources.GetObject("m_lblMaxBlackPercetange.Image")));
-			this.m_lblMaxBlackPercetange.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxBlackPercetange.ImageAlign")));
-			this.m_lblMaxBlackPercetange.ImageIndex = ((int)(resources.GetObject("m_lblMaxBlackPercetange.ImageIndex")));
-			this.m_lblMaxBlackPercetange.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_lblMaxBlackPercetange.ImeMode")));
-			this.m_lblMaxBlackPercetange.Location = ((System.Drawing.Point)(resources.GetObject("m_lblMaxBlackPercetange.Location")));
-			this.m_lblMaxBlackPercetange.Name = "m_lblMaxBlackPercetange";
-			this.m_lblMaxBlackPercetange.PaintBorder = false;
-			this.m_lblMaxBlackPercetange.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_lblMaxBlackPercetange.RightToLeft")));
-			this.m_lblMaxBlackPercetange.Size = ((System.Drawing.Size)(resources.GetObject("m_lblMaxBlackPercetange.Size")));
-			this.m_lblMaxBlackPercetange.TabIndex = ((int)(resources.GetObject("m_lblMaxBlackPercetange.TabIndex")));
-			this.m_lblMaxBlackPercetange.Text = resources.GetString("m_lblMaxBlackPercetange.Text");
-			this.m_lblMaxBlackPercetange.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxBlackPercetange.TextAlign")));
-			this.m_lblMaxBlackPercetange.Visible = ((bool)(resources.GetObject("m_lblMaxBlackPercetange.Visible")));
-			this.m_lblMaxBlackPercetange.XRiteFontSize = XRite.UI.EFontSize.Small;
-			this.m_lblMaxBlackPercetange.XRiteFontType = XRite.UI.EFontType.WTRegular;
+			this.m_lblMaxBlackPercentage.AccessibleDescription = resources.GetString("m_lblMaxBlackPercentage.AccessibleDescription");
+			this.m_lblMaxBlackPercentage.AccessibleName = resources.GetString("m_lblMaxBlackPercentage.AccessibleName");
+			this.m_lblMaxBlackPercentage.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_lblMaxBlackPercentage.Anchor")));
+			this.m_lblMaxBlackPercentage.AutoSize = ((bool)(resources.GetObject("m_lblMaxBlackPercentage.AutoSize")));
+			this.m_lblMaxBlackPercentage.BackColor = System.Drawing.Color.Transparent;
+			this.m_lblMaxBlackPercentage.BorderColor = System.Drawing.Color.Red;
+			this.m_lblMaxBlackPercentage.CausesValidation = false;
+			this.m_lblMaxBlackPercentage.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_lblMaxBlackPercentage.Dock")));
+			this.m_lblMaxBlackPercentage.Enabled = ((bool)(resources.GetObject("m_lblMaxBlackPercentage.Enabled")));
+			this.m_lblMaxBlackPercentage.Font = ((System.Drawing.Font)(resources.GetObject("m_lblMaxBlackPercentage.Font")));
+			this.m_lblMaxBlackPercentage.Image = ((System.Drawing.Image)(resources.GetObject("m_lblMaxBlackPercentage.Image")));
+			this.m_lblMaxBlackPercentage.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxBlackPercentage.ImageAlign")));
+			this.m_lblMaxBlackPercentage.ImageIndex = ((int)(resources.GetObject("m_lblMaxBlackPercentage.ImageIndex")));
+			this.m_lblMaxBlackPercentage.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_lblMaxBlackPercentage.ImeMode")));
+			this.m_lblMaxBlackPercentage.Location = ((System.Drawing.Point)(resources.GetObject("m_lblMaxBlackPercentage.Location")));
+			this.m_lblMaxBlackPercentage.Name = "m_lblMaxBlackPercentage";
+			this.m_lblMaxBlackPercentage.PaintBorder = false;
+			this.m_lblMaxBlackPercentage.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_lblMaxBlackPercentage.RightToLeft")));
+			this.m_lblMaxBlackPercentage.Size = ((System.Drawing.Size)(resources.GetObject("m_lblMaxBlackPercentage.Size")));
+			this.m_lblMaxBlackPercentage.TabIndex = ((int)(resources.GetObject("m_lblMaxBlackPercentage.TabIndex")));
+			this.m_lblMaxBlackPercentage.Text = resources.GetString("m_lblMaxBlackPercentage.Text");
+			this.m_lblMaxBlackPercentage.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lblMaxBlackPercentage.TextAlign")));
+			this.m_lblMaxBlackPercentage.Visible = ((bool)(resources.GetObject("m_lblMaxBlackPercentage.Visible")));
+			this.m_lblMaxBlackPercentage.XRiteFontSize = XRite.UI.EFontSize.Small;
+			this.m_lblMaxBlackPercentage.XRiteFontType = XRite.UI.EFontType.WTRegular;
 			// 
 			// scalableLabel5
 			// 

@@ -52,7 +52,7 @@ namespace ProfileLibraryDALVORIX
 			m_view.AddSelectProfileTargetPatches(new SaveProfileEnvironmentDelegate(OnSetProfileTargetPatches));
 			m_view.AddDisableProfiling(new DisableProfilingDelegate(OnTerminateProfiling));
 			m_view.AddCreateProfileTargetPatches(new CreateProfileTargetPatchesDelegate(OnCreateCustomProfileTargetPatches));
-			m_view.AddAceptProfileOptions(new AcceptValuesForAdvancedOptionsDelegate(OnAcceptAdvancedProfileOptions));			
+			m_view.AddAcceptProfileOptions(new AcceptValuesForAdvancedOptionsDelegate(OnAcceptAdvancedProfileOptions));			
 		}
 		#endregion Constructor Private Methods
 
@@ -70,7 +70,7 @@ namespace ProfileLibraryDALVORIX
 			return dBlackAmount;
 		}
 
-		private double ConverrBlackGenerationFromMPLtoUIvalue(eBlackGenerationType blackType, int iBlackGenAmount)
+		private double ConvertBlackGenerationFromMPLtoUIvalue(eBlackGenerationType blackType, int iBlackGenAmount)
 		{
 			double dBlackAmount = 100;
 			if (blackType == eBlackGenerationType.None)
@@ -131,7 +131,7 @@ namespace ProfileLibraryDALVORIX
 			try
 			{
 				m_view.SetProfilingOptionsItem	   (m_model.ProfilingOptions);
-				m_view.SetProfilingEnvironmnetItem (m_model.ProfilingEnvironment);
+				m_view.SetProfilingEnvironmentItem (m_model.ProfilingEnvironment);
 				m_view.SetProfilingTargetsItem	   (m_model.ProfilingTarget);
 				m_view.SetAlreadyDataSaved		   (m_model.HasSavedData);
 				m_view.DisplayTargetSelection	   (m_model.GetProfilingTargetsArray());

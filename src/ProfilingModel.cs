@@ -22,7 +22,7 @@ namespace ProfileLibraryDALVORIX
 		private ProfilingOptionsItem		m_profilingOptionsItem;
 		private ProfilingTargetItem			m_profilingTargetItem;
 
-		private DBTemplateProfilingEnvironmentDataSource m_enviromentDataSource;
+		private DBTemplateProfilingEnvironmentDataSource m_environmentDataSource;
 		private DBTemplateProfilingOptionsDataSource	 m_optionDataSource;
 		private DBTemplateProfilingTargetDataSource		 m_targetDataSource;
 
@@ -32,7 +32,7 @@ namespace ProfileLibraryDALVORIX
 
 		public ProfilingModel(JobData.Project project, ProfilingEnvironmentDataSourceFactory environment, ProfilingOptionsDataSourceFactory options, ProfilingTargetDataSourceFactory target)
 		{
-			m_enviromentDataSource	= environment.GetDBTemplateEnvironmentDataSource();
+			m_environmentDataSource	= environment.GetDBTemplateEnvironmentDataSource();
 			m_optionDataSource		= options.GetDBTemplateOptionsDataSource();
 			m_targetDataSource		= target.GetDBTemplateTargetDataSource();
 
@@ -103,7 +103,7 @@ namespace ProfileLibraryDALVORIX
 			int iID = -1;
 			try
 			{
-				iID = m_enviromentDataSource.AddProfilingEnvironmentItem(transaction, iProjectID, item);
+				iID = m_environmentDataSource.AddProfilingEnvironmentItem(transaction, iProjectID, item);
 			}
 			catch(System.Exception e)
 			{
@@ -117,7 +117,7 @@ namespace ProfileLibraryDALVORIX
 			int iID = -1;
 			try
 			{
-				iID = m_enviromentDataSource.AddProfilingEnvironmentItem(null, iProjectID, m_profilingEnvironmentItem);
+				iID = m_environmentDataSource.AddProfilingEnvironmentItem(null, iProjectID, m_profilingEnvironmentItem);
 			}
 			catch(System.Exception e)
 			{
@@ -154,7 +154,7 @@ namespace ProfileLibraryDALVORIX
 			get
 			{
 				if (m_project.iProfilingTargetID != -1 && !HasSavedData)
-					return m_enviromentDataSource.GetProfilingEnvironmentByProjectFID(m_project.iProjectID);
+					return m_environmentDataSource.GetProfilingEnvironmentByProjectFID(m_project.iProjectID);
 				else
 					return m_profilingEnvironmentItem;
 			}

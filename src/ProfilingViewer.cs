@@ -42,7 +42,7 @@ namespace ProfileLibraryDALVORIX
 		private Shower							m_shower;
 
 		private ProfilingTargetItem				m_profilingTargetSelected;
-		private ProfilingEnvironmentItem		m_profilingEnviroment;
+		private ProfilingEnvironmentItem		m_profilingEnvironment;
 		private ProfilingOptionsItem			m_profilingOptions;
 
 		private bool							m_bHasSavedData;
@@ -61,12 +61,12 @@ namespace ProfileLibraryDALVORIX
 			m_dlgAdvancedOptions			= new DlgProfileAdvancedOptions();
 
 			m_profilingTargetSelected	= new ProfilingTargetItem();
-			m_profilingEnviroment		= new ProfilingEnvironmentItem();
+			m_profilingEnvironment		= new ProfilingEnvironmentItem();
 			m_profilingOptions			= new ProfilingOptionsItem();
 			
-			m_dlgProfileTargetSelection.eSelectProfilingTargetDelegate	+= new SaveProfileEnvironmentDelegate(m_dlgProfileTargetSelection_eSelecProfileTargetClickNextButton);
+			m_dlgProfileTargetSelection.eSelectProfilingTargetDelegate	+= new SaveProfileEnvironmentDelegate(m_dlgProfileTargetSelection_eSelectProfileTargetClickNextButton);
 			m_dlgProfileTargetSelection.eDisableProfilingDelegate		+= new DisableProfilingDelegate(m_dlgProfileTargetSelection_eDisableProfilingButton);
-			m_dlgProfileSettings.eProfilingSettingEvent					+= new ProflingSettingDelegate(m_dlgProfileSettings_eProfilingSettingClickSaveButton);
+			m_dlgProfileSettings.eProfilingSettingEvent					+= new ProfilingSettingDelegate(m_dlgProfileSettings_eProfilingSettingClickSaveButton);
 			m_dlgProfileSettings.eAdvancedOptionsDelegate				+= new AdvancedOptionsDelegate(m_dlgProfileSettings_eAdvancedOptionsClickAdvancedButton);
 			m_dlgAdvancedOptions.eAcceptValuesAdvancedOptions			+= new AcceptValuesForAdvancedOptionsDelegate(m_dlgAdvancedOptions_eAcceptValuesAdvancedOptions);
 		}
@@ -101,7 +101,7 @@ namespace ProfileLibraryDALVORIX
 			this.eCreateProfileTargetPatchesEvent += del;
 		}
 
-		public void AddAceptProfileOptions(AcceptValuesForAdvancedOptionsDelegate del)
+		public void AddAcceptProfileOptions(AcceptValuesForAdvancedOptionsDelegate del)
 		{
 			this.eAcceptAdvancedOptionsEvent += del;
 		}		
@@ -113,7 +113,7 @@ namespace ProfileLibraryDALVORIX
 
 		public ProfilingEnvironmentItem GetProfilingEnvironmentItem()
 		{
-			return m_profilingEnviroment;
+			return m_profilingEnvironment;
 		}
 
 		public ProfilingTargetItem GetProfilingTargetItem()
@@ -133,15 +133,15 @@ namespace ProfileLibraryDALVORIX
 			}
 		}
 		
-		public void SetProfilingEnvironmnetItem(ProfilingEnvironmentItem item)
+		public void SetProfilingEnvironmentItem(ProfilingEnvironmentItem item)
 		{
 			if (item != null)
 			{
-				m_profilingEnviroment = item;
+				m_profilingEnvironment = item;
 			}
 			else
 			{
-				m_profilingEnviroment = new ProfilingEnvironmentItem();
+				m_profilingEnvironment = new ProfilingEnvironmentItem();
 			}
 		}
 		public void SetProfilingTargetsItem(ProfilingTargetItem item)
@@ -195,25 +195,25 @@ namespace ProfileLibraryDALVORIX
 			PnlProfileFileOptions fileOptionTab				= (PnlProfileFileOptions)collection[1];
 			PnlProfilerSystemOptions profilerOptionsTab		= (PnlProfilerSystemOptions)collection[2];
 
-			saveTab.ProfileName								= m_profilingEnviroment.ProfileFileName;
-			saveTab.ProfileDropFolder						= m_profilingEnviroment.ProfileFolderName;
-			saveTab.SaveProfile								= m_profilingEnviroment.SaveProfileFile;
-			saveTab.UpdateSaveFileOptions(m_profilingEnviroment.SaveProfileFile);
+			saveTab.ProfileName								= m_profilingEnvironment.ProfileFileName;
+			saveTab.ProfileDropFolder						= m_profilingEnvironment.ProfileFolderName;
+			saveTab.SaveProfile								= m_profilingEnvironment.SaveProfileFile;
+			saveTab.UpdateSaveFileOptions(m_profilingEnvironment.SaveProfileFile);
 
-			fileOptionTab.FileFormatDensity					= m_profilingEnviroment.FileFormatDensity;
-			fileOptionTab.FileFormatLAB						= m_profilingEnviroment.FileFormatLab;
-			fileOptionTab.FileFormatLCH						= m_profilingEnviroment.FileFormatLch;
-			fileOptionTab.FileFormatSpectral				= m_profilingEnviroment.FileFormatSpectral;
-			fileOptionTab.FileFormatXYZ						= m_profilingEnviroment.FileFormatXYZ;
-			fileOptionTab.FileName							= m_profilingEnviroment.ProfileMeasuredDataFileName;
-			fileOptionTab.FolderName						= m_profilingEnviroment.MeasuredDataFolderName;
-			fileOptionTab.SaveMeasuredData					= m_profilingEnviroment.SaveProfileMeasuredData;
-			fileOptionTab.UpdateSaveFileOptions(m_profilingEnviroment.SaveProfileMeasuredData);
+			fileOptionTab.FileFormatDensity					= m_profilingEnvironment.FileFormatDensity;
+			fileOptionTab.FileFormatLAB						= m_profilingEnvironment.FileFormatLab;
+			fileOptionTab.FileFormatLCH						= m_profilingEnvironment.FileFormatLch;
+			fileOptionTab.FileFormatSpectral				= m_profilingEnvironment.FileFormatSpectral;
+			fileOptionTab.FileFormatXYZ						= m_profilingEnvironment.FileFormatXYZ;
+			fileOptionTab.FileName							= m_profilingEnvironment.ProfileMeasuredDataFileName;
+			fileOptionTab.FolderName						= m_profilingEnvironment.MeasuredDataFolderName;
+			fileOptionTab.SaveMeasuredData					= m_profilingEnvironment.SaveProfileMeasuredData;
+			fileOptionTab.UpdateSaveFileOptions(m_profilingEnvironment.SaveProfileMeasuredData);
 
 			profilerOptionsTab.SetMaxMinDensityRange(MAX_DENSITY_RANGE,MIN_DENSITY_RANGE);
-			profilerOptionsTab.DensityRange					= (float)m_profilingEnviroment.DensityRangeTolerance;
-			profilerOptionsTab.DisableProfile				= m_profilingEnviroment.DensityBtnDisabled;
-			profilerOptionsTab.ProfileOutOFRange			= m_profilingEnviroment.DensityRangeWarning;
+			profilerOptionsTab.DensityRange					= (float)m_profilingEnvironment.DensityRangeTolerance;
+			profilerOptionsTab.DisableProfile				= m_profilingEnvironment.DensityBtnDisabled;
+			profilerOptionsTab.ProfileOutOFRange			= m_profilingEnvironment.DensityRangeWarning;
 	}
 
 		/// <summary>
@@ -287,7 +287,7 @@ namespace ProfileLibraryDALVORIX
 
 		#region Events
 
-		private void m_dlgProfileTargetSelection_eSelecProfileTargetClickNextButton()
+		private void m_dlgProfileTargetSelection_eSelectProfileTargetClickNextButton()
 		{
 			try
 			{
@@ -396,20 +396,20 @@ namespace ProfileLibraryDALVORIX
 			PnlProfileFileOptions fileOptionTab				= (PnlProfileFileOptions)collection[1];
 			PnlProfilerSystemOptions profilerOptionsTab		= (PnlProfilerSystemOptions)collection[2];
 
-			m_profilingEnviroment.ProfileFileName				= saveTab.ProfileName;
-			m_profilingEnviroment.ProfileFolderName				= saveTab.ProfileDropFolder;
-			m_profilingEnviroment.SaveProfileFile				= saveTab.SaveProfile;
-			m_profilingEnviroment.DensityBtnDisabled			= profilerOptionsTab.DisableProfile;
-			m_profilingEnviroment.DensityRangeTolerance			= profilerOptionsTab.DensityRange;
-			m_profilingEnviroment.DensityRangeWarning			= profilerOptionsTab.ProfileOutOFRange;
-			m_profilingEnviroment.FileFormatLab					= fileOptionTab.FileFormatLAB;
-			m_profilingEnviroment.FileFormatLch					= fileOptionTab.FileFormatLCH;
-			m_profilingEnviroment.FileFormatXYZ					= fileOptionTab.FileFormatXYZ;
-			m_profilingEnviroment.FileFormatSpectral			= fileOptionTab.FileFormatSpectral;
-			m_profilingEnviroment.FileFormatDensity				= fileOptionTab.FileFormatDensity;
-			m_profilingEnviroment.ProfileMeasuredDataFileName	= fileOptionTab.FileName;
-			m_profilingEnviroment.MeasuredDataFolderName		= fileOptionTab.FolderName;
-			m_profilingEnviroment.SaveProfileMeasuredData		= fileOptionTab.SaveMeasuredData;
+			m_profilingEnvironment.ProfileFileName				= saveTab.ProfileName;
+			m_profilingEnvironment.ProfileFolderName			= saveTab.ProfileDropFolder;
+			m_profilingEnvironment.SaveProfileFile				= saveTab.SaveProfile;
+			m_profilingEnvironment.DensityBtnDisabled			= profilerOptionsTab.DisableProfile;
+			m_profilingEnvironment.DensityRangeTolerance		= profilerOptionsTab.DensityRange;
+			m_profilingEnvironment.DensityRangeWarning			= profilerOptionsTab.ProfileOutOFRange;
+			m_profilingEnvironment.FileFormatLab				= fileOptionTab.FileFormatLAB;
+			m_profilingEnvironment.FileFormatLch				= fileOptionTab.FileFormatLCH;
+			m_profilingEnvironment.FileFormatXYZ				= fileOptionTab.FileFormatXYZ;
+			m_profilingEnvironment.FileFormatSpectral			= fileOptionTab.FileFormatSpectral;
+			m_profilingEnvironment.FileFormatDensity			= fileOptionTab.FileFormatDensity;
+			m_profilingEnvironment.ProfileMeasuredDataFileName	= fileOptionTab.FileName;
+			m_profilingEnvironment.MeasuredDataFolderName		= fileOptionTab.FolderName;
+			m_profilingEnvironment.SaveProfileMeasuredData		= fileOptionTab.SaveMeasuredData;
 			
 		}
 

@@ -100,7 +100,7 @@ namespace ProfileLibraryDALVORIX.Tests
 					shown.Add(((PnlProfileFileOptions)tabs[1]).FolderName);
 					shown.Add(((PnlProfilerSystemOptions)tabs[2]).DensityRange);
 					((PnlFileSave)tabs[0]).ProfileName = "edited";
-					((Button)UiDriver.Field(dlg, "m_btnSaveProfileSetttings")).PerformClick();
+					((Button)UiDriver.Field(dlg, "m_btnSaveProfileSettings")).PerformClick();
 				}));
 			m_controller.SyncProfilingTargetID(job);
 			m_controller.SyncProfilingOptions(job);
@@ -145,7 +145,7 @@ namespace ProfileLibraryDALVORIX.Tests
 				}),
 				UiDriver.CloseMessage(messages),
 				Cancel<DlgProfileAdvancedOptions>(),
-				UiDriver.Click<DlgProfileSettings2>("m_btnSaveProfileSetttings"));
+				UiDriver.Click<DlgProfileSettings2>("m_btnSaveProfileSettings"));
 
 			Assert.Equal(new float[] { 800 }, totals);
 			Assert.Equal(new[] { "Advanced Options Error: The Minumum Total ink allow is 200", "Advanced Options Error: The Minumum Total ink allow is 200" }, messages);

@@ -45,11 +45,11 @@ namespace ProfileLibraryDALVORIX.Tests
 			ProfilingViewer viewer = new ProfilingViewer();
 			viewer.SetShower(new Shower(null));
 			ProfilingEnvironmentItem environment = NewEnvironment();
-			viewer.SetProfilingEnvironmnetItem(NewEnvironment());
+			viewer.SetProfilingEnvironmentItem(NewEnvironment());
 
 			UiDriver.Run(() => viewer.DisplayTargetSelection(new[] { new ProfilingTargetItem { ID = 3, Name = "T" } }),
 				UiDriver.Click<DlgProfileTargetSelection>("m_btnNext"),
-				UiDriver.Click<DlgProfileSettings2>("m_btnSaveProfileSetttings"));
+				UiDriver.Click<DlgProfileSettings2>("m_btnSaveProfileSettings"));
 
 			UiDriver.AssertSameFields(environment, viewer.GetProfilingEnvironmentItem());
 		}
