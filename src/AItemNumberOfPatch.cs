@@ -135,9 +135,9 @@ namespace ProfileLibraryDALVORIX
 		}
 	}
 
-	public class ItemNumberOfPatchT87_3 : AItemNumberOfPatch
+	public class ItemNumberOfPatchIT87_3 : AItemNumberOfPatch
 	{
-		public ItemNumberOfPatchT87_3() :
+		public ItemNumberOfPatchIT87_3() :
 			base(mgOutputTargetType.mgOutputTargetTypeIT8_7_3, "IT8.7/3", false)
 		{
 			OutputTargetSubType = mgOutputTargetSubtype.mgOutputTargetSubtypeNone;

@@ -150,7 +150,7 @@ namespace ProfileLibraryDALVORIX
             this.m_btnNext.XRiteFontSize = XRite.UI.EFontSize.eS12;
             this.m_btnNext.XRiteFontStyle = XRite.UI.EFontStyle.eFREGULAR;
             this.m_btnNext.XRiteFontType = XRite.UI.EFontType.eEN;
-            this.m_btnNext.Click += new System.EventHandler(this.OnSelectICCProfileEventHandler);
+            this.m_btnNext.Click += new System.EventHandler(this.OnSelectProfilingTargetEventHandler);
             // 
             // m_lbColorTarget
             // 
@@ -208,7 +208,7 @@ namespace ProfileLibraryDALVORIX
 		}
 		#endregion
 
-		private void OnSelectICCProfileEventHandler(object sender, EventArgs e)
+		private void OnSelectProfilingTargetEventHandler(object sender, EventArgs e)
 		{
 			m_btnNext.Selected = false;		
 			if (eSelectProfilingTargetDelegate != null)

@@ -30,7 +30,7 @@ namespace ProfileLibraryDALVORIX.Tests
 			Assert.Equal("IT8.7/4", new ItemNumberOfPatchIT87_4().ToString());
 			Assert.Equal(new ItemNumberOfPatch917(), new ItemNumberOfPatch917());
 			Assert.NotEqual<AItemNumberOfPatch>(new ItemNumberOfPatch917(), new ItemNumberOfPatch1379());
-			Assert.NotEqual<AItemNumberOfPatch>(new ItemNumberOfPatchECI(), new ItemNumberOfPatchT87_3());
+			Assert.NotEqual<AItemNumberOfPatch>(new ItemNumberOfPatchECI(), new ItemNumberOfPatchIT87_3());
 		}
 
 		[Fact]
