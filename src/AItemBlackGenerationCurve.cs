@@ -27,7 +27,7 @@ namespace ProfileLibraryDALVORIX
 
 		public AItemBlackGenerationCurve GetCurveType()
 		{
-			return new ItemBlackGenerationCurveHeavy();
+			return this;
 		}
 	}
 

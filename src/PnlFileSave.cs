@@ -397,6 +397,7 @@ namespace ProfileLibraryDALVORIX
             {
                 m_lblProfileDropFolder.Text = folderBrowserDialog1.SelectedPath;
             }
+            folderBrowserDialog1.Dispose();
 
             m_btnOpenFileDlg.Selected = false;
         }

@@ -54,8 +54,8 @@ namespace ProfileLibraryDALVORIX
         /// </summary>
         private void InitProfileFileOptionsParams()
         {
-            FileName = "JaneTest";
-            FolderName = @"C:\test\jane";
+            FileName = string.Empty;
+            FolderName = string.Empty;
         }
 
 		/// <summary>
@@ -762,6 +762,7 @@ namespace ProfileLibraryDALVORIX
 			{
 				m_lblMeasuredDropFolder.Text = folderBrowserDialog1.SelectedPath;
 			}
+			folderBrowserDialog1.Dispose();
 			
 			m_btnOpenFileDlg.Selected = false;
 		}

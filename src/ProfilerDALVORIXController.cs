@@ -41,6 +41,7 @@ namespace ProfileLibraryDALVORIX
 			catch(System.Exception e)
 			{
 				System.Console.Write(e);
+				throw;
 			}
 
 			AttachDelegates();

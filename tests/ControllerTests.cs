@@ -58,6 +58,15 @@ namespace ProfileLibraryDALVORIX.Tests
 		}
 
 		[Fact]
+		public void AControllerWithoutAModelOrAViewIsRefusedByName()
+		{
+			Join(-1);
+
+			Assert.Equal("Error passing the model", Assert.Throws<Exception>(() => new ProfilerDALVORIXController(null, m_viewer, new Shower(null))).Message);
+			Assert.Equal("Error passing the view", Assert.Throws<Exception>(() => new ProfilerDALVORIXController(m_model, null, new Shower(null))).Message);
+		}
+
+		[Fact]
 		public void TargetListSelectsTheJobsTargetOrTheFirst()
 		{
 			List<object> selected = new List<object>();
